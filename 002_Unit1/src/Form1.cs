@@ -78,8 +78,8 @@ namespace Unit1
             //1b-misol
             x = Unit1_implementation______.Unit1_implementation______.par() * (PABCSystem.PABCSystem.Random(1300, 3200)) + PABCSystem.PABCSystem.Random(100, 300);
             while (x > 590) x = x / 1.77;
-            // Adds the hour once, so that a) and b) differ. This check is against a) only.
-            x = PABCSystem.PABCSystem.Int (x); if (x == PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label4.Text)) x = x + t.Hour;
+            // Adds the hour (at least 1) once, so that a) and b) differ. This check is against a) only.
+            x = PABCSystem.PABCSystem.Int (x); if (x == PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label4.Text)) x = x + Math.Max(t.Hour, 1);
             label10.Text = (PABCSystem.PABCSystem.Int (x)).ToString ();
 
             //1v-misol
@@ -110,7 +110,7 @@ namespace Unit1
             //2b-misol
             x = Unit1_implementation______.Unit1_implementation______.par() * (PABCSystem.PABCSystem.Random(700, 2700)) + PABCSystem.PABCSystem.Random(120, 320);
             while (x > 559) x = x / 1.82;
-            x = PABCSystem.PABCSystem.Int (x); if (x == PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label26.Text)) x = x + t.Hour;
+            x = PABCSystem.PABCSystem.Int (x); if (x == PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label26.Text)) x = x + Math.Max(t.Hour, 1);
             // label27 is the hidden key for label25, in the same way as label26 for label21.
             label27.Text = (PABCSystem.PABCSystem.Int (x)).ToString ();
             label25.Text = (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label27.Text))).ToString();
