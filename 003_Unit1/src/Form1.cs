@@ -56,6 +56,7 @@ public class Form1 : System.Windows.Forms.Form
                 for(int j=1; j<=r-1; j++){
                     
                     if(PABCSystem.PABCSystem.Trim(x.ToString()) == PABCSystem.PABCSystem.Trim(dataGridView1[j,1].Value.ToString())) {
+                        button1_Click(sender, e);
                         return;
                     }        
                     else 
@@ -395,7 +396,8 @@ case 70:
 		dataGridViewCellStyle3.Format = "N0";
 		dataGridViewCellStyle3.NullValue = null;
 		this.dataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle3;
-		this.dataGridView1.Size = new System.Drawing.Size((606), (137));
+		this.dataGridView1.RowTemplate.Height = (24);
+		this.dataGridView1.Size = new System.Drawing.Size((606), (146));
 		this.dataGridView1.TabIndex = (0);
 		this.dataGridView1.TabStop = false;
 
@@ -504,7 +506,8 @@ case 70:
 		this.dataGridView2.Location = new System.Drawing.Point(21, (218));
 		this.dataGridView2.Name = "dataGridView2";
 		this.dataGridView2.RowHeadersVisible = false;
-		this.dataGridView2.Size = new System.Drawing.Size((605), (72));
+		this.dataGridView2.RowTemplate.Height = (24);
+		this.dataGridView2.Size = new System.Drawing.Size((605), (74));
 		this.dataGridView2.TabIndex = (5);
 		//
 		// Column7
