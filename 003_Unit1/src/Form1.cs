@@ -234,6 +234,8 @@ case 70:
   }
 }
 		label5.Visible = true;
+		dataGridView1.Invalidate();
+		dataGridView2.Invalidate();
 	}
 
 	internal void button3_Click(object sender, EventArgs e)
@@ -274,6 +276,8 @@ case 70:
             }
         }
 		label5.Visible = false;
+		dataGridView1.Invalidate();
+		dataGridView2.Invalidate();
 }
 
 	internal void Form1_Load(object sender, EventArgs e)
