@@ -29,8 +29,9 @@ public class Form1 : System.Windows.Forms.Form
 
 	internal void button1_Click(object sender, EventArgs e)
 	{
-		// The grids are resized before any cell is written. Setting a cell outside the current row
-		// count would throw an exception.
+		// The grids are emptied of an earlier variant's answers and resized before any cell is written.
+		// Setting a cell outside the current row count would throw an exception.
+		dataGridView1.Rows.Clear();
 		dataGridView1.RowCount = 6;
 		dataGridView1[0,0].Value = 'a';
 		dataGridView1[0,1].Value = 'b';
@@ -71,6 +72,7 @@ public class Form1 : System.Windows.Forms.Form
             dataGridView1[r,0].ReadOnly = true;
             dataGridView1[r,1].ReadOnly = true;
         }
+		dataGridView2.Rows.Clear();
 		dataGridView2.RowCount = 3;
 		dataGridView2[0,0].Value = 'x';
 		dataGridView2[0,1].Value = 'y';
@@ -87,7 +89,8 @@ public class Form1 : System.Windows.Forms.Form
             while(d==1 && b>1) {
                 for(int ss=1; ss<=b-1; ss++){
                     
-                    if(PABCSystem.PABCSystem.Trim(f.ToString()) == PABCSystem.PABCSystem.Trim(dataGridView1[ss,1].Value.ToString())) {
+                    if(PABCSystem.PABCSystem.Trim(f.ToString()) == PABCSystem.PABCSystem.Trim(dataGridView2[ss,PABCSystem.PABCSystem.Odd(ss) ? 0 : 1].Value.ToString())) {
+                        button1_Click(sender, e);
                         return;
                     }        
                     else 
@@ -115,6 +118,7 @@ public class Form1 : System.Windows.Forms.Form
 	{
 		int ball = 0;
 		int sum;
+		int answer = 0;
 		var nahu = 1;
 		var nohu = 5;
 		for(int v1 = nahu; v1 <= nohu; v1++)
@@ -169,27 +173,27 @@ case 5:
 		
 		// A blank answer earns no points and is not marked red.
 		if (dataGridView2[1,1].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[1,1].FormattedValue.ToString().Trim().Trim()) - sum==0) ball = ball+4;
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[1,1].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[1,1].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[2,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[2,1].Value.ToString());
 		
 		if (dataGridView2[2,0].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[2,0].FormattedValue.ToString().Trim().Trim()) - sum==0) ball = ball+4;
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[2,0].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[2,0].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[3,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[3,0].Value.ToString());
 		
 		if (dataGridView2[3,1].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[3,1].FormattedValue.ToString().Trim().Trim()) - sum==0) ball = ball+4;
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[3,1].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[3,1].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[4,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[4,1].Value.ToString());
 		
 		if (dataGridView2[4,0].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[4,0].FormattedValue.ToString().Trim().Trim()) - sum==0) ball = ball+4;
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[4,0].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[4,0].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[5,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[5,0].Value.ToString());
 		
 		if (dataGridView2[5,1].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[5,1].FormattedValue.ToString().Trim().Trim()) - sum==0) ball = ball+4;
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[5,1].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[5,1].Style.ForeColor = Color.Red;
 		int z;
         int h;

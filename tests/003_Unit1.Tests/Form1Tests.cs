@@ -103,6 +103,16 @@ namespace Unit1.Tests
         }
 
         [Fact]
+        public void Check_marks_a_missing_factor_that_is_no_whole_number_wrong()
+        {
+            Answer(5, 5, 5, 5, 4);
+            Table2[5, FactorRow(5)].Value = "3.5";
+            Click("button2");
+            Assert.Equal("Баҳоятон: 4 (ХУБ) 66 хол", form.Controls["label5"].Text);
+            Assert.Equal(Color.Red, Table2[5, FactorRow(5)].Style.ForeColor);
+        }
+
+        [Fact]
         public void Check_scores_blank_answers_nothing_and_leaves_them_unmarked()
         {
             Click("button2");
