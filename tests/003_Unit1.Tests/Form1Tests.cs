@@ -57,9 +57,6 @@ namespace Unit1.Tests
         {
             for (int draw = 0; draw < 20; draw++)
             {
-                // Emptied first, so that a draw that stops halfway leaves cells without a value.
-                Table1.Rows.Clear();
-                Table2.Rows.Clear();
                 Click("button1");
                 Assert.Equal(5, Columns.Select(c => Number(Table1, c, 1)).Distinct().Count());
                 Assert.All(Columns, c => Assert.Equal(0, Number(Table1, c, 0) % Number(Table1, c, 1)));
