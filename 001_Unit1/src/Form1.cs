@@ -91,7 +91,7 @@ namespace Unit1
 
 		internal Button button1;
 		
-		public void az()
+		public void InitFields()
 		{
 		}
 
@@ -930,7 +930,7 @@ namespace Unit1
 
 		public Form1()
 		{
-			this.az();
+			this.InitFields();
 			this.InitializeComponent();
 		}
 	}

@@ -53,11 +53,11 @@ namespace Unit1
         {
             // Runs before InitializeComponent, so it must not touch any control; all fields are
             // still null here.
-            bi();
+            InitFields();
             InitializeComponent();
 
         }
-        public void bi()
+        public void InitFields()
         {
         }
         private void button1_Click(object sender, EventArgs e)
