@@ -114,7 +114,7 @@ namespace Unit1
 			// about 6327. The loop then divides by 1.49 until num is 413 or less, which leaves it
 			// at 327..413 if no division happens, or above 277 if it does. Every generated operand
 			// below uses the same pattern: a lower offset and a cap on the loop fix its range.
-			double num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin((double)(now.Day - now.Second)) + PABCSystem.PABCSystem.Cos((double)(now.Millisecond - now.Hour)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - (double)now.Minute) + (double)now.Ticks)) * PABCSystem.PABCSystem.Random(1000, 2000) + 327.0;
+			double num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(now.Day - now.Second) + PABCSystem.PABCSystem.Cos(now.Millisecond - now.Hour) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - now.Minute) + now.Ticks)) * PABCSystem.PABCSystem.Random(1000, 2000) + 327.0;
 			while (num > 413.0)
 			{
 				num /= 1.49;
@@ -122,19 +122,19 @@ namespace Unit1
 			// Int keeps only the integer part, so every operand is whole and the hidden answers
 			// print without a fraction.
 			num = PABCSystem.PABCSystem.Int(num);
-			double num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos((double)(now.Day - now.Second)) - PABCSystem.PABCSystem.Cos((double)(now.Millisecond - now.Hour)) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds() - (double)now.Minute) + (double)now.Ticks)) * PABCSystem.PABCSystem.Random(1000, 2000) + 339.0;
+			double num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(now.Day - now.Second) - PABCSystem.PABCSystem.Cos(now.Millisecond - now.Hour) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds() - now.Minute) + now.Ticks)) * PABCSystem.PABCSystem.Random(1000, 2000) + 339.0;
 			while (num2 > 458.0)
 			{
 				num2 /= 1.55;
 			}
 			num2 = PABCSystem.PABCSystem.Int(num2);
-			double num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin((double)(now.Day + now.Second)) + PABCSystem.PABCSystem.Sin((double)(now.Millisecond + now.Minute)) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds() + (double)now.Minute) - (double)now.Ticks)) * PABCSystem.PABCSystem.Random(500, 600) + 187.0;
+			double num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(now.Day + now.Second) + PABCSystem.PABCSystem.Sin(now.Millisecond + now.Minute) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds() + now.Minute) - now.Ticks)) * PABCSystem.PABCSystem.Random(500, 600) + 187.0;
 			while (num3 > 33.0)
 			{
 				num3 /= 2.667;
 			}
 			num3 = PABCSystem.PABCSystem.Int(num3);
-			double num4 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin((double)(now.Hour - now.Second)) + PABCSystem.PABCSystem.Sin((double)(now.Millisecond + now.Minute)) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() + (double)now.Minute) - (double)now.Ticks)) * PABCSystem.PABCSystem.Random(800, 1000) + 387.0;
+			double num4 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(now.Hour - now.Second) + PABCSystem.PABCSystem.Sin(now.Millisecond + now.Minute) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() + now.Minute) - now.Ticks)) * PABCSystem.PABCSystem.Random(800, 1000) + 387.0;
 			while (num4 > 10.0)
 			{
 				num4 /= 1.947;
@@ -161,19 +161,19 @@ namespace Unit1
 			// variables are reused for the next problem, so these assignments cannot be moved past
 			// the following block.
 			this.label19.Text = (num4 - num3 * (num + num2)).ToString();
-			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos((double)(now.DayOfYear - now.Millisecond)) - PABCSystem.PABCSystem.Cos((double)(now.Millisecond + now.Day)) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds() - (double)now.Hour) + (double)now.Ticks)) * PABCSystem.PABCSystem.Random(800, 900) + 311.0;
+			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(now.DayOfYear - now.Millisecond) - PABCSystem.PABCSystem.Cos(now.Millisecond + now.Day) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds() - now.Hour) + now.Ticks)) * PABCSystem.PABCSystem.Random(800, 900) + 311.0;
 			while (num > 400.0)
 			{
 				num /= 1.27;
 			}
 			num = PABCSystem.PABCSystem.Int(num);
-			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin((double)(now.DayOfYear - now.Second - now.Day)) - PABCSystem.PABCSystem.Sin((double)(now.Millisecond - now.Hour)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - (double)now.Minute) + (double)now.Ticks)) * PABCSystem.PABCSystem.Random(500, 700) + 389.0;
+			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(now.DayOfYear - now.Second - now.Day) - PABCSystem.PABCSystem.Sin(now.Millisecond - now.Hour) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - now.Minute) + now.Ticks)) * PABCSystem.PABCSystem.Random(500, 700) + 389.0;
 			while (num2 > 300.0)
 			{
 				num2 /= 1.5;
 			}
 			num2 = PABCSystem.PABCSystem.Int(num2);
-			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin((double)now.Day - PABCSystem.PABCSystem.Cos((double)now.Second) + (double)now.DayOfYear) + PABCSystem.PABCSystem.Sin((double)(now.Millisecond - now.Minute)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - (double)now.Minute) + (double)now.Ticks)) * PABCSystem.PABCSystem.Random(500, 600) + 166.0;
+			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(now.Day - PABCSystem.PABCSystem.Cos(now.Second) + now.DayOfYear) + PABCSystem.PABCSystem.Sin(now.Millisecond - now.Minute) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - now.Minute) + now.Ticks)) * PABCSystem.PABCSystem.Random(500, 600) + 166.0;
 			while (num3 > 235.0)
 			{
 				num3 /= 1.71;
@@ -191,19 +191,19 @@ namespace Unit1
 			// The ranges keep the result positive. num is at least 311, num3 is above 137 and num2
 			// is at most 300.
 			this.label20.Text = (num + num3 - num2).ToString();
-			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)now.Hour) - PABCSystem.PABCSystem.Milliseconds()) - PABCSystem.PABCSystem.Cos((double)(now.Millisecond - now.Ticks)) + PABCSystem.PABCSystem.Sin((double)(now.Second - now.Millisecond))) * PABCSystem.PABCSystem.Random(300, 400) + 188.0;
+			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.Hour) - PABCSystem.PABCSystem.Milliseconds()) - PABCSystem.PABCSystem.Cos(now.Millisecond - now.Ticks) + PABCSystem.PABCSystem.Sin(now.Second - now.Millisecond)) * PABCSystem.PABCSystem.Random(300, 400) + 188.0;
 			while (num > 180.0)
 			{
 				num /= 1.19;
 			}
 			num = PABCSystem.PABCSystem.Int(num);
-			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos((double)(now.Second + now.Day)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)now.Ticks) + (double)now.Hour) + PABCSystem.PABCSystem.Cos((double)now.Millisecond) - PABCSystem.PABCSystem.Sin((double)now.DayOfYear)) * PABCSystem.PABCSystem.Random(100, 200) + 169.0;
+			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(now.Second + now.Day) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.Ticks) + now.Hour) + PABCSystem.PABCSystem.Cos(now.Millisecond) - PABCSystem.PABCSystem.Sin(now.DayOfYear)) * PABCSystem.PABCSystem.Random(100, 200) + 169.0;
 			while (num2 > 200.0)
 			{
 				num2 /= 1.5;
 			}
 			num2 = PABCSystem.PABCSystem.Int(num2);
-			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin((double)now.Millisecond - PABCSystem.PABCSystem.Cos((double)now.Day) - (double)now.DayOfYear) - PABCSystem.PABCSystem.Cos((double)(now.Millisecond - now.Hour)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - (double)now.Minute) - (double)now.Ticks)) * PABCSystem.PABCSystem.Random(100, 200) + 79.0;
+			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(now.Millisecond - PABCSystem.PABCSystem.Cos(now.Day) - now.DayOfYear) - PABCSystem.PABCSystem.Cos(now.Millisecond - now.Hour) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds() - now.Minute) - now.Ticks)) * PABCSystem.PABCSystem.Random(100, 200) + 79.0;
 			while (num3 > 155.0)
 			{
 				num3 /= 1.441;
@@ -221,13 +221,13 @@ namespace Unit1
 			// The result is always positive, because v is above 151, r is above 133 and the
 			// subtrahend is at most 155.
 			this.label21.Text = (num + num2 - num3).ToString();
-			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin((double)now.Hour) - PABCSystem.PABCSystem.Milliseconds()) + PABCSystem.PABCSystem.Sin((double)(now.Millisecond - now.Ticks)) - PABCSystem.PABCSystem.Sin((double)(now.Second + now.Millisecond))) * PABCSystem.PABCSystem.Random(50, 150) + 89.0;
+			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(now.Hour) - PABCSystem.PABCSystem.Milliseconds()) + PABCSystem.PABCSystem.Sin(now.Millisecond - now.Ticks) - PABCSystem.PABCSystem.Sin(now.Second + now.Millisecond)) * PABCSystem.PABCSystem.Random(50, 150) + 89.0;
 			while (num > 110.0)
 			{
 				num /= 1.21;
 			}
 			num = PABCSystem.PABCSystem.Int(num);
-			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos((double)(now.Second - now.Day)) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)now.Ticks) - (double)now.Hour) - PABCSystem.PABCSystem.Cos((double)now.Millisecond) - PABCSystem.PABCSystem.Cos((double)now.DayOfYear)) * PABCSystem.PABCSystem.Random(100, 200) + 108.0;
+			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(now.Second - now.Day) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.Ticks) - now.Hour) - PABCSystem.PABCSystem.Cos(now.Millisecond) - PABCSystem.PABCSystem.Cos(now.DayOfYear)) * PABCSystem.PABCSystem.Random(100, 200) + 108.0;
 			while (num2 > 150.0)
 			{
 				num2 /= 1.37;
@@ -237,7 +237,7 @@ namespace Unit1
 			// three-digit mask. It is 0 when the two are equal.
 			if (num > num2)
 			{
-				PABCSystem.PABCSystem.Swap<double>(ref num, ref num2);
+				PABCSystem.PABCSystem.Swap(ref num, ref num2);
 			}
 			this.label11.Text = string.Concat(new string[]
 			{
@@ -247,13 +247,13 @@ namespace Unit1
 				"."
 			});
 			this.label22.Text = (num2 - num).ToString();
-			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos((double)now.Hour) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()) - PABCSystem.PABCSystem.Cos((double)(now.Millisecond - now.Ticks)) - PABCSystem.PABCSystem.Cos((double)(now.Second + now.Millisecond))) * PABCSystem.PABCSystem.Random(120, 200) + 187.0;
+			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(now.Hour) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()) - PABCSystem.PABCSystem.Cos(now.Millisecond - now.Ticks) - PABCSystem.PABCSystem.Cos(now.Second + now.Millisecond)) * PABCSystem.PABCSystem.Random(120, 200) + 187.0;
 			while (num > 138.0)
 			{
 				num /= 1.3;
 			}
 			num = PABCSystem.PABCSystem.Int(num);
-			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos((double)now.Second) - PABCSystem.PABCSystem.Sin((double)now.Day) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos((double)now.Ticks) + (double)now.Hour) - PABCSystem.PABCSystem.Sin((double)now.Millisecond) + PABCSystem.PABCSystem.Cos((double)now.DayOfYear)) * PABCSystem.PABCSystem.Random(50, 150) + 98.0;
+			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(now.Second) - PABCSystem.PABCSystem.Sin(now.Day) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos(now.Ticks) + now.Hour) - PABCSystem.PABCSystem.Sin(now.Millisecond) + PABCSystem.PABCSystem.Cos(now.DayOfYear)) * PABCSystem.PABCSystem.Random(50, 150) + 98.0;
 			while (num2 > 100.0)
 			{
 				num2 /= 1.29;
@@ -263,7 +263,7 @@ namespace Unit1
 			// at least 0.
 			if (num < num2)
 			{
-				PABCSystem.PABCSystem.Swap<double>(ref num, ref num2);
+				PABCSystem.PABCSystem.Swap(ref num, ref num2);
 			}
 			this.label10.Text = string.Concat(new string[]
 			{
@@ -273,13 +273,13 @@ namespace Unit1
 				"."
 			});
 			this.label23.Text = (num - num2).ToString();
-			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin((double)(now.Day - now.Millisecond))) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)now.DayOfYear) - PABCSystem.PABCSystem.Cos((double)now.Millisecond) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(120, 160) + 88.0;
+			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(now.Day - now.Millisecond)) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.DayOfYear) - PABCSystem.PABCSystem.Cos(now.Millisecond) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(120, 160) + 88.0;
 			while (num > 41.0)
 			{
 				num /= 1.43;
 			}
 			num = PABCSystem.PABCSystem.Int(num);
-			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)(now.Day - now.Millisecond))) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)now.DayOfYear) + PABCSystem.PABCSystem.Cos((double)now.Millisecond) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(100, 110) + 31.0;
+			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.Day - now.Millisecond)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.DayOfYear) + PABCSystem.PABCSystem.Cos(now.Millisecond) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(100, 110) + 31.0;
 			while (num2 > 11.0)
 			{
 				num2 /= 1.2;
@@ -289,9 +289,9 @@ namespace Unit1
 			// the current ranges. It keeps num - num2 non-negative if the ranges change.
 			if (num < num2)
 			{
-				PABCSystem.PABCSystem.Swap<double>(ref num, ref num2);
+				PABCSystem.PABCSystem.Swap(ref num, ref num2);
 			}
-			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)(now.Day + now.Millisecond))) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos((double)now.DayOfYear) + PABCSystem.PABCSystem.Sin((double)now.Millisecond) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(110, 140) + 40.0;
+			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.Day + now.Millisecond)) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos(now.DayOfYear) + PABCSystem.PABCSystem.Sin(now.Millisecond) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(110, 140) + 40.0;
 			while (num3 > 15.0)
 			{
 				num3 /= 1.27;
@@ -313,19 +313,19 @@ namespace Unit1
 				" нафар шуд. Чанд  нафар  мусофир  дар  истгоҳ  ба нақлиёт савор  шуд?"
 			});
 			this.label15.Text = num3.ToString();
-			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Sin((double)(now.Day + now.Millisecond))) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)now.DayOfYear) - PABCSystem.PABCSystem.Sin((double)now.Millisecond) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(130, 168) + 97.0;
+			num = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Sin(now.Day + now.Millisecond)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.DayOfYear) - PABCSystem.PABCSystem.Sin(now.Millisecond) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(130, 168) + 97.0;
 			while (num > 54.0)
 			{
 				num /= 1.55;
 			}
 			num = PABCSystem.PABCSystem.Int(num);
-			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos((double)(now.Day - now.Millisecond))) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin((double)now.DayOfYear) - PABCSystem.PABCSystem.Cos((double)now.Millisecond) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(120, 198) + 35.0;
+			num2 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos(now.Day - now.Millisecond)) + PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Sin(now.DayOfYear) - PABCSystem.PABCSystem.Cos(now.Millisecond) + PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(120, 198) + 35.0;
 			while (num2 > 20.0)
 			{
 				num2 /= 1.39;
 			}
 			num2 = PABCSystem.PABCSystem.Int(num2);
-			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos((double)(now.Day - now.Millisecond))) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos((double)now.DayOfYear) + PABCSystem.PABCSystem.Cos((double)now.Millisecond) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(110, 140) + 40.0;
+			num3 = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Cos(now.Day - now.Millisecond)) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Cos(now.DayOfYear) + PABCSystem.PABCSystem.Cos(now.Millisecond) - PABCSystem.PABCSystem.Cos(PABCSystem.PABCSystem.Milliseconds()))) * PABCSystem.PABCSystem.Random(110, 140) + 40.0;
 			while (num3 > 15.0)
 			{
 				num3 /= 1.27;
@@ -365,13 +365,13 @@ namespace Unit1
 			int num3 = 0;
 			// Input that does not parse is neither coloured nor counted, and it scores nothing.
 			// num3 counts only the answers that parsed.
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox1.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox1.Text.Trim(), ref num))
 			{
 				num3++;
 				// Answers are compared as strings. The parsed int drops leading zeros ("0078"
 				// becomes "78"), and the expected double holds a whole number, so its ToString has
 				// no fraction part.
-				if (num.ToString() == this.label19.Text.Trim(new char[0]))
+				if (num.ToString() == this.label19.Text.Trim())
 				{
 					this.maskedTextBox1.BackColor = Color.Lime;
 					num2 += 5;
@@ -381,10 +381,10 @@ namespace Unit1
 					this.maskedTextBox1.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox2.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox2.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label20.Text.Trim(new char[0]))
+				if (num.ToString() == this.label20.Text.Trim())
 				{
 					this.maskedTextBox2.BackColor = Color.Lime;
 					num2 += 5;
@@ -394,10 +394,10 @@ namespace Unit1
 					this.maskedTextBox2.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox3.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox3.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label21.Text.Trim(new char[0]))
+				if (num.ToString() == this.label21.Text.Trim())
 				{
 					this.maskedTextBox3.BackColor = Color.Lime;
 					num2 += 5;
@@ -407,10 +407,10 @@ namespace Unit1
 					this.maskedTextBox3.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox4.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox4.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label22.Text.Trim(new char[0]))
+				if (num.ToString() == this.label22.Text.Trim())
 				{
 					this.maskedTextBox4.BackColor = Color.Lime;
 					num2 += 4;
@@ -420,10 +420,10 @@ namespace Unit1
 					this.maskedTextBox4.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox5.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox5.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label23.Text.Trim(new char[0]))
+				if (num.ToString() == this.label23.Text.Trim())
 				{
 					this.maskedTextBox5.BackColor = Color.Lime;
 					num2 += 4;
@@ -433,10 +433,10 @@ namespace Unit1
 					this.maskedTextBox5.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox6.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox6.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label15.Text.Trim(new char[0]))
+				if (num.ToString() == this.label15.Text.Trim())
 				{
 					this.maskedTextBox6.BackColor = Color.Lime;
 					num2 += 8;
@@ -446,10 +446,10 @@ namespace Unit1
 					this.maskedTextBox6.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox7.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox7.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label25.Text.Trim(new char[0]))
+				if (num.ToString() == this.label25.Text.Trim())
 				{
 					this.maskedTextBox7.BackColor = Color.Lime;
 					num2 += 7;
@@ -459,10 +459,10 @@ namespace Unit1
 					this.maskedTextBox7.BackColor = Color.OrangeRed;
 				}
 			}
-			if (global::PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox8.Text.Trim(new char[0]), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox8.Text.Trim(), ref num))
 			{
 				num3++;
-				if (num.ToString() == this.label24.Text.Trim(new char[0]))
+				if (num.ToString() == this.label24.Text.Trim())
 				{
 					this.maskedTextBox8.BackColor = Color.Lime;
 					num2 += 7;
@@ -524,7 +524,6 @@ namespace Unit1
 		[DebuggerStepThrough]
 		internal void InitializeComponent()
 		{
-			Form1 form = this;
 			this.label1 = new Label();
 			this.button1 = new Button();
 			this.label2 = new Label();
@@ -565,7 +564,7 @@ namespace Unit1
 			this.button3 = new Button();
 			this.label26 = new Label();
 			this.label27 = new Label();
-			form.SuspendLayout();
+			this.SuspendLayout();
 			this.label1.AutoSize = true;
 			this.label1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 204);
 			this.label1.ForeColor = Color.FromArgb(0, 0, 192);
@@ -924,8 +923,8 @@ namespace Unit1
 			base.Name = "Form1";
 			this.Text = "Кори санҷишӣ аз математика, синфи 5. Ёфтани қимати ифодаҳо ва ҳалли муодилаҳо";
 			base.Load += this.Form1_Load;
-			form.ResumeLayout(false);
-			form.PerformLayout();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 
 		public Form1()
