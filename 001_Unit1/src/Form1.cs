@@ -360,112 +360,112 @@ namespace Unit1
 
 		internal void button2_Click(object sender, EventArgs e)
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int answer = 0;
+			int ball = 0;
+			int answered = 0;
 			// Input that does not parse is neither coloured nor counted, and it scores nothing.
-			// num3 counts only the answers that parsed.
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox1.Text.Trim(), ref num))
+			// answered counts only the answers that parsed.
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox1.Text.Trim(), ref answer))
 			{
-				num3++;
+				answered++;
 				// Answers are compared as strings. The parsed int drops leading zeros ("0078"
 				// becomes "78"), and the expected double holds a whole number, so its ToString has
 				// no fraction part.
-				if (num.ToString() == this.label19.Text.Trim())
+				if (answer.ToString() == this.label19.Text.Trim())
 				{
 					this.maskedTextBox1.BackColor = Color.Lime;
-					num2 += 5;
+					ball += 5;
 				}
 				else
 				{
 					this.maskedTextBox1.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox2.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox2.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label20.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label20.Text.Trim())
 				{
 					this.maskedTextBox2.BackColor = Color.Lime;
-					num2 += 5;
+					ball += 5;
 				}
 				else
 				{
 					this.maskedTextBox2.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox3.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox3.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label21.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label21.Text.Trim())
 				{
 					this.maskedTextBox3.BackColor = Color.Lime;
-					num2 += 5;
+					ball += 5;
 				}
 				else
 				{
 					this.maskedTextBox3.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox4.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox4.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label22.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label22.Text.Trim())
 				{
 					this.maskedTextBox4.BackColor = Color.Lime;
-					num2 += 4;
+					ball += 4;
 				}
 				else
 				{
 					this.maskedTextBox4.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox5.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox5.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label23.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label23.Text.Trim())
 				{
 					this.maskedTextBox5.BackColor = Color.Lime;
-					num2 += 4;
+					ball += 4;
 				}
 				else
 				{
 					this.maskedTextBox5.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox6.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox6.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label15.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label15.Text.Trim())
 				{
 					this.maskedTextBox6.BackColor = Color.Lime;
-					num2 += 8;
+					ball += 8;
 				}
 				else
 				{
 					this.maskedTextBox6.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox7.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox7.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label25.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label25.Text.Trim())
 				{
 					this.maskedTextBox7.BackColor = Color.Lime;
-					num2 += 7;
+					ball += 7;
 				}
 				else
 				{
 					this.maskedTextBox7.BackColor = Color.OrangeRed;
 				}
 			}
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox8.Text.Trim(), ref num))
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(this.maskedTextBox8.Text.Trim(), ref answer))
 			{
-				num3++;
-				if (num.ToString() == this.label24.Text.Trim())
+				answered++;
+				if (answer.ToString() == this.label24.Text.Trim())
 				{
 					this.maskedTextBox8.BackColor = Color.Lime;
-					num2 += 7;
+					ball += 7;
 				}
 				else
 				{
@@ -474,7 +474,7 @@ namespace Unit1
 			}
 			// A grade appears only if at least one answer parsed. Otherwise nothing changes, and
 			// the pupil can go on entering answers.
-			if (num3 > 0)
+			if (answered > 0)
 			{
 				// Hiding the variant and check buttons stops a new variant or a second check until
 				// button3 is pressed.
@@ -483,15 +483,15 @@ namespace Unit1
 				this.button3.Visible = true;
 				// The maximum is 45, from 5+5+5+4+4+8+7+7. A score of 30..44 gives a 4 and 4..29
 				// gives a 3. Only 0..3 reaches the 2 branch.
-				if (num2 == 45)
+				if (ball == 45)
 				{
 					this.label26.Text = "Баҳоятон: 5 (АЪЛО)";
 				}
-				else if (num2 >= 30 && num2 <= 44)
+				else if (ball >= 30 && ball <= 44)
 				{
 					this.label26.Text = "Баҳоятон: 4 (ХУБ)";
 				}
-				else if (num2 >= 4 && num2 <= 29)
+				else if (ball >= 4 && ball <= 29)
 				{
 					this.label26.Text = "Баҳоятон: 3 (Қаноатбахш)";
 				}
