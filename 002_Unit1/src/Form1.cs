@@ -105,7 +105,7 @@ namespace Unit1
             // label26 stays hidden and holds the decimal key. label21 shows its dui form for the
             // student to convert back.
             label26.Text = (PABCSystem.PABCSystem.Int (x)).ToString ();
-            label21.Text = (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label26.Text))).ToString();
+            label21.Text = Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label26.Text));
 
             //2b-misol
             x = Unit1_implementation______.Unit1_implementation______.par() * (PABCSystem.PABCSystem.Random(700, 2700)) + PABCSystem.PABCSystem.Random(120, 320);
@@ -113,7 +113,7 @@ namespace Unit1
             x = PABCSystem.PABCSystem.Int (x); if (x == PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label26.Text)) x = x + Math.Max(t.Hour, 1);
             // label27 is the hidden key for label25, in the same way as label26 for label21.
             label27.Text = (PABCSystem.PABCSystem.Int (x)).ToString ();
-            label25.Text = (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label27.Text))).ToString();
+            label25.Text = Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label27.Text));
         }
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -130,25 +130,25 @@ namespace Unit1
                 bn++;
                 // The check is an exact text match, so the answer must be typed exactly as dui's
                 // result prints.
-                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label4.Text)).ToString() == maskedTextBox1.Text.Trim()) {n = n + 3;maskedTextBox1.BackColor = System.Drawing.Color.Lime;}
+                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label4.Text)) == maskedTextBox1.Text.Trim()) {n = n + 3;maskedTextBox1.BackColor = System.Drawing.Color.Lime;}
                 else maskedTextBox1.BackColor = System.Drawing.Color.Red;
             }
             if (maskedTextBox2.Text.Trim().Length > 0)
             {
                 bn++;
-                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label10.Text)).ToString() == maskedTextBox2.Text.Trim()) {n = n + 3;maskedTextBox2.BackColor = System.Drawing.Color.Lime;}
+                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label10.Text)) == maskedTextBox2.Text.Trim()) {n = n + 3;maskedTextBox2.BackColor = System.Drawing.Color.Lime;}
                 else maskedTextBox2.BackColor = System.Drawing.Color.Red;
             }
             if (maskedTextBox3.Text.Trim().Length > 0)
             {
                 bn++;
-                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label13.Text)).ToString() == maskedTextBox3.Text.Trim()) {n = n + 3;maskedTextBox3.BackColor = System.Drawing.Color.Lime;}
+                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label13.Text)) == maskedTextBox3.Text.Trim()) {n = n + 3;maskedTextBox3.BackColor = System.Drawing.Color.Lime;}
                 else maskedTextBox3.BackColor = System.Drawing.Color.Red;
             }
             if (maskedTextBox4.Text.Trim().Length > 0)
             {
                 bn++;
-                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label16.Text)).ToString() == maskedTextBox4.Text.Trim()) {n = n + 3;maskedTextBox4.BackColor = System.Drawing.Color.Lime;}
+                if (Unit1_implementation______.Unit1_implementation______.dui(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(label16.Text)) == maskedTextBox4.Text.Trim()) {n = n + 3;maskedTextBox4.BackColor = System.Drawing.Color.Lime;}
                 else maskedTextBox4.BackColor = System.Drawing.Color.Red;
             }
             if (maskedTextBox5.Text.Trim().Length > 0)
