@@ -39,11 +39,7 @@ public class Form1 : System.Windows.Forms.Form
 		dataGridView1[0,3].Value = "a - b";
 		dataGridView1[0,4].Value = "a • b";
 		dataGridView1[0,5].Value = "a : b";
-		int r;
-        int k;
-		r = 1;
-		k = 5;
-		for (; r <= k; r++){
+		for (int r = 1; r <= 5; r++){
             System.DateTime dt = System.DateTime.Now;
             label4.Text = dt.ToString();
             // The seed is folded from the clock and a random factor and is always at least 3245,
@@ -78,9 +74,7 @@ public class Form1 : System.Windows.Forms.Form
 		dataGridView2[0,1].Value = 'y';
 		dataGridView2[0,2].Value = "x • y";
 		
-		int b = 1;
-        int g = 5;
-		for (; b <= g; b++){
+		for (int b = 1; b <= 5; b++){
             System.DateTime dt2 = System.DateTime.Now;
             double y = PABCSystem.PABCSystem.Abs(PABCSystem.PABCSystem.Cos(dt2.Day - dt2.Millisecond) - PABCSystem.PABCSystem.Cos(dt2.Minute - PABCSystem.PABCSystem.Sin(dt2.Second)) - PABCSystem.PABCSystem.Sin(PABCSystem.PABCSystem.Sin(dt2.Hour) + dt2.Ticks) + PABCSystem.PABCSystem.Milliseconds()) * PABCSystem.PABCSystem.Random(1000, 3000)+1945;
             while(y > 712) y = y / 1.928;
@@ -119,19 +113,16 @@ public class Form1 : System.Windows.Forms.Form
 		int ball = 0;
 		int sum;
 		int answer = 0;
-		var nahu = 1;
-		var nohu = 5;
-		for(int v1 = nahu; v1 <= nohu; v1++)
+		for(int v1 = 1; v1 <= 5; v1++)
 		{
-			var pair = Tuple.Create(PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView1[v1,0].Value.ToString()), PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView1[v1,1].Value.ToString()));
-			int arg = pair.Item1;
-			int op2 = pair.Item2;
+			int arg = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView1[v1,0].Value.ToString());
+			int op2 = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView1[v1,1].Value.ToString());
 			
 			for(int j = 2; j <= 5; j++)
 			{
 				// FormattedValue is read so that the cell format is applied. Blank cells score
 				// nothing, but the cell is still locked below.
-				string s = dataGridView1[v1,j].FormattedValue.ToString().Trim().Trim();
+				string s = dataGridView1[v1,j].FormattedValue.ToString().Trim();
 				if (s.Length>0)
 					switch(j)
 					{
@@ -172,39 +163,31 @@ case 5:
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[1,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[1,0].Value.ToString());
 		
 		// A blank answer earns no points and is not marked red.
-		if (dataGridView2[1,1].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[1,1].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
+		if (dataGridView2[1,1].FormattedValue.ToString().Trim().Length>0)
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[1,1].FormattedValue.ToString().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[1,1].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[2,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[2,1].Value.ToString());
 		
-		if (dataGridView2[2,0].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[2,0].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
+		if (dataGridView2[2,0].FormattedValue.ToString().Trim().Length>0)
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[2,0].FormattedValue.ToString().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[2,0].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[3,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[3,0].Value.ToString());
 		
-		if (dataGridView2[3,1].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[3,1].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
+		if (dataGridView2[3,1].FormattedValue.ToString().Trim().Length>0)
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[3,1].FormattedValue.ToString().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[3,1].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[4,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[4,1].Value.ToString());
 		
-		if (dataGridView2[4,0].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[4,0].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
+		if (dataGridView2[4,0].FormattedValue.ToString().Trim().Length>0)
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[4,0].FormattedValue.ToString().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[4,0].Style.ForeColor = Color.Red;
 		sum = PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[5,2].Value.ToString()) / PABCSystem_implementation______.PABCSystem_implementation______.ToInteger(dataGridView2[5,0].Value.ToString());
 		
-		if (dataGridView2[5,1].FormattedValue.ToString().Trim().Trim().Length>0)
-			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[5,1].FormattedValue.ToString().Trim().Trim(), ref answer) && answer - sum==0) ball = ball+4;
+		if (dataGridView2[5,1].FormattedValue.ToString().Trim().Length>0)
+			if (PABCSystem_implementation______.PABCSystem_implementation______.TryToInteger(dataGridView2[5,1].FormattedValue.ToString().Trim(), ref answer) && answer - sum==0) ball = ball+4;
 			else dataGridView2[5,1].Style.ForeColor = Color.Red;
-		int z;
-        int h;
-		z = 1;
-		h = 5;
-		for (; z <= h; z++){
-            int l;
-            int m1;
-			l = 0;
-			m1 = 2;
-			for (; l <= m1; l++){
+		for (int z = 1; z <= 5; z++){
+			for (int l = 0; l <= 2; l++){
                 dataGridView2[z,l].ReadOnly = true;
             }
         }
@@ -247,35 +230,19 @@ case 70:
 		button1.Visible = true;
 		button2.Visible = true;
 		button3.Visible = false;
-		int h;
-        int f;
-		h = 1;
-		f = 5;
-		for (; h <= f; h++){
-            int k;
-            int m;
-			k = 2;
-			m = 5;
-			for (; k <= m; k++){
+		for (int h = 1; h <= 5; h++){
+			for (int k = 2; k <= 5; k++){
                 // Red marks are cleared and the answer rows 2 to 5 are unlocked. The given a and b
                 // rows stay read-only.
                 dataGridView1[h,k].Style.ForeColor = Color.Black;
                 dataGridView1[h,k].ReadOnly = false;
             }
         }
-		int k0;
-        int k1;
-		k0 = 1;
-		k1 = 5;
-		for (; k0 <= k1; k0++){
+		for (int k0 = 1; k0 <= 5; k0++){
             // Only the cell that was the student's answer in each column is unlocked again. The
             // shown factor and the product stay locked.
             if (PABCSystem.PABCSystem.Odd(k0)) dataGridView2[k0,1].ReadOnly = false; else dataGridView2[k0,0].ReadOnly = false;
-            int j;
-            int l0;
-            j = 0;
-            l0 = 2;
-            for (; j <= l0; j++){
+            for (int j = 0; j <= 2; j++){
                 dataGridView2[k0,j].Style.ForeColor = Color.Black;
             }
         }
